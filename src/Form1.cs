@@ -96,6 +96,13 @@ namespace Vendas
 
         private void Button4_Click(object sender, EventArgs e)
         {
+            // Botão "Finalizar Venda"
+
+            // Zerar a lista e o total para o proximo cliente
+            ListBox1.Items.Clear();
+            tot_compra = 0;
+            Label6.Text = "";
+            Limpar();
         }
     }
 }

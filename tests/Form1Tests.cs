@@ -36,6 +36,14 @@ namespace Vendas.Tests
             Click(form, "Button1");
         }
 
+        static void ConfirmarDoisItens(Form form)
+        {
+            Calcular(form, "MEIA", "2", "3.5");
+            Click(form, "Button3");
+            Calcular(form, "CINTO", "3", "10.25");
+            Click(form, "Button3");
+        }
+
         static void AssertCleared(Form form)
         {
             Assert.Equal("", Get<TextBox>(form, "TextBox1").Text);
@@ -59,10 +67,7 @@ namespace Vendas.Tests
         {
             using (var form = Open())
             {
-                Calcular(form, "MEIA", "2", "3.5");
-                Click(form, "Button3");
-                Calcular(form, "CINTO", "3", "10.25");
-                Click(form, "Button3");
+                ConfirmarDoisItens(form);
 
                 var list = Get<ListBox>(form, "ListBox1").Items.Cast<string>();
                 Assert.Equal(new[] { "Produto: MEIA", "Quantidade: 2", "Preço R$: 3.5", "Total do Item R$: 7", "", "Produto: CINTO", "Quantidade: 3", "Preço R$: 10.25", "Total do Item R$: 30.75", "" }, list);
@@ -87,10 +92,7 @@ namespace Vendas.Tests
         {
             using (var form = Open())
             {
-                Calcular(form, "MEIA", "2", "3.5");
-                Click(form, "Button3");
-                Calcular(form, "CINTO", "3", "10.25");
-                Click(form, "Button3");
+                ConfirmarDoisItens(form);
                 Click(form, "Button4");
 
                 Assert.Empty(Get<ListBox>(form, "ListBox1").Items);

@@ -69,7 +69,7 @@ namespace Vendas
         private void Button1_Click(object sender, EventArgs e)
         {
             // Botão "Calcular"
-            TextBox1.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(TextBox2.Text) * global::Microsoft.VisualBasic.Conversion.Val(TextBox3.Text));
+            TextBox1.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(TextBox2.Text) * global::Microsoft.VisualBasic.Conversion.Val(TextBox3.Text), global::System.Globalization.NumberFormatInfo.InvariantInfo);
 
             // TextBox2.Text (quantidade) * TextBox3.Text (valor) = multiplicação
             // ToString (converter para texto)

@@ -14,9 +14,9 @@ namespace Vendas.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        static Form1 Open()
+        static Form1 Open(string cultura = "")
         {
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo(cultura);
             var form = new Form1();
             form.Show();
             return form;
@@ -62,10 +62,13 @@ namespace Vendas.Tests
             }
         }
 
-        [Fact]
-        public void ConfirmarListsItemsAndSumsTheSale()
+        // Com "pt-BR", o total do item tem de ser lido de volta com os centavos
+        [Theory]
+        [InlineData("")]
+        [InlineData("pt-BR")]
+        public void ConfirmarListsItemsAndSumsTheSale(string cultura)
         {
-            using (var form = Open())
+            using (var form = Open(cultura))
             {
                 ConfirmarDoisItens(form);
 

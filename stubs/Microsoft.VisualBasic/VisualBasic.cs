@@ -45,9 +45,9 @@ namespace Microsoft.VisualBasic.CompilerServices
 
     public static class Conversions
     {
-        public static string ToString(double Value)
+        public static string ToString(double Value, global::System.Globalization.NumberFormatInfo NumberFormat)
         {
-            return Value.ToString(global::System.Globalization.CultureInfo.CurrentCulture);
+            return Value.ToString(NumberFormat);
         }
     }
 

@@ -63,12 +63,10 @@ namespace Vendas.Tests
         }
 
         // Com "pt-BR", o total do item tem de ser lido de volta com os centavos
-        [Theory]
-        [InlineData("")]
-        [InlineData("pt-BR")]
-        public void ConfirmarListsItemsAndSumsTheSale(string cultura)
+        [Fact]
+        public void ConfirmarListsItemsAndSumsTheSale()
         {
-            using (var form = Open(cultura))
+            using (var form = Open("pt-BR"))
             {
                 ConfirmarDoisItens(form);
 

@@ -32,12 +32,11 @@ namespace Vendas.My
 
                 if (!addedHandler)
                 {
-                    var obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
                     bool lockTaken = false;
                     try
                     {
-                        global::System.Threading.Monitor.Enter(obj, ref lockTaken);
+                        global::System.Threading.Monitor.Enter(addedHandlerLockObject, ref lockTaken);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
@@ -47,7 +46,7 @@ namespace Vendas.My
                     finally
                     {
                         if (lockTaken)
-                            global::System.Threading.Monitor.Exit(obj);
+                            global::System.Threading.Monitor.Exit(addedHandlerLockObject);
                     }
                 }
                 return defaultInstance;
